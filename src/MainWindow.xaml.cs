@@ -39,13 +39,12 @@ namespace WpfTesting
                         // otherwise re-enter here.
                         settingsPane.LayoutUpdated -= settingsPane_LayoutUpdated;
 
-                        var items = radTabControl.Items;
                         var tab = new RadTabItem()
                         {
                             Header = "Custom Tab",
                             Content = new TabContent()
                         };
-                        items.Add(tab);
+                        radTabControl.Items.Add(tab);
                     }
                 }
             }
